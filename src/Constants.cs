@@ -796,8 +796,14 @@ namespace SIAG.Framework.Util
             string var_regresames = "";
             System.Globalization.CultureInfo cultuactual = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
-            var_regresames = DateAndTime.MonthName(var_mes);
-            Thread.CurrentThread.CurrentCulture = cultuactual;
+            try
+            {
+                var_regresames = DateAndTime.MonthName(var_mes);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultuactual;
+            }
             return var_regresames;
         }
 

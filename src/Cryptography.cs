@@ -66,7 +66,7 @@ namespace SIAG.Framework.Util
                 try
                 {
                     //Convierte el string a encriptar a arreglo de bytes
-                    byte[] toEncrypt = System.Text.Encoding.ASCII.GetBytes(inputText);
+                    byte[] toEncrypt = System.Text.Encoding.UTF8.GetBytes(inputText);
 
                     //Arreglo de bytes con valores encriptados
                     byte[] encrypted;
