@@ -761,7 +761,7 @@ namespace SIAG.Framework.Util
 
         private static string gsultimasalaase = "108";
         private static string gsultimasalaimss = "108";
-        private static DateTime gsfechafinciclo = Convert.ToDateTime("05/12/" + DateTime.Now.Year.ToString());
+        private static DateTime gsfechafinciclo = Convert.ToDateTime("05/12/" + DateTime.Now.Year.ToString(), new System.Globalization.CultureInfo("es-MX"));
         private static string gsincorporacionSEP = "";
         private static string gsregistroSEP = "";
         private static string sformatoFechaIdiomaServidor = "";

@@ -33,7 +33,7 @@ namespace SIAG.Framework.Util
                 this.cripto.IV = System.Text.Encoding.ASCII.GetBytes(iv);
             }
             catch
-            { }
+            { throw; }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace SIAG.Framework.Util
                 }
                 catch
                 {
-                    return inputText;
+                    throw;
                 }
             }
             else

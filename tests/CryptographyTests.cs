@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 using Xunit;
 
 namespace SIAG.Framework.Util.Tests
@@ -16,12 +17,13 @@ namespace SIAG.Framework.Util.Tests
         }
 
         [Fact]
-        public void SharedKey_EmptyFieldAndBadCipherText()
+        public void SharedKey_EmptyFieldBadCipherTextAndBadKey()
         {
             Cryptography cripto = new Cryptography(Constants.gsKey, Constants.gsIv);
 
             Assert.Equal("", cripto.Encrypt(""));
             Assert.Equal("", cripto.Decrypt("esto no es base64!"));
+            Assert.ThrowsAny<CryptographicException>(() => new Cryptography("llave corta", Constants.gsIv));
         }
 
         [Fact]
