@@ -107,8 +107,6 @@ namespace SIAG.Framework.Util
             {
                 //Convierte el texto encriptado a arreglo de bytes
                 byte[] toDecrypt = Convert.FromBase64String(inputText);
-                //Se crea un arreglo de bytes donde se almacenan los datos desencriptados
-                byte[] decrypted = new byte[toDecrypt.Length];
 
                 // Create the streams used for decryption.
                 using (MemoryStream encrypted = new MemoryStream(toDecrypt))
